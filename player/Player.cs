@@ -140,12 +140,12 @@ public class Player {
 	}
 
 	/// <summary>
-	/// Whether a label on a shown object is still typing, or has an effect that is yet to start.
+	/// Whether, as the last frame left it, a label on a shown object is still typing, or has an effect
+	/// that is yet to start.
 	/// </summary>
 	public bool typing() {
-		foreach (GameObject shown in EngineLoop.sceneObjects) {
-			TypewriterEffect effect = shown.GetComponent<TypewriterEffect>();
-			if (shown.activeSelf && effect != null && effect.isActive) {
+		foreach (Look shown in seen.Values) {
+			if (shown.active && shown.typing) {
 				return true;
 			}
 		}
