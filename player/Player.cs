@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -60,7 +61,10 @@ public class Player {
 	public bool command(string line) {
 		string[] words = line.Split(new[] { ' ', '\t' }, System.StringSplitOptions.RemoveEmptyEntries);
 		frames = 0;
-		if (words.Length == 0 || words[0] == "click") {
+		double seconds;
+		if (words.Length > 1 && words[0] == "click" && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)) {
+			click(seconds);
+		} else if (words.Length == 0 || words[0] == "click") {
 			click();
 		} else if (words[0] == "hold") {
 			hold();
@@ -77,12 +81,27 @@ public class Player {
 	/// release, then frames until the label has stopped typing.
 	/// </summary>
 	public void click() {
+		tap();
+		settle();
+	}
+
+	/// <summary>
+	/// The same click, then frames for that many seconds of game time only, so that the next command
+	/// can come while a line is still typing.
+	/// </summary>
+	public void click(double seconds) {
+		tap();
+		for (long count = (long)System.Math.Round(seconds / Time.deltaTime); count > 0 && frames < frameLimit; count--) {
+			frame();
+		}
+	}
+
+	void tap() {
 		EngineLoop.mouseButton = true;
 		frame();
 		frame();
 		EngineLoop.mouseButton = false;
 		frame();
-		settle();
 	}
 
 	/// <summary>

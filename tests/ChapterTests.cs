@@ -28,29 +28,21 @@ public class ChapterTests {
 
 	[Fact]
 	public void AClickWhileALineTypesOnlySpeedsItUpAndTheReleaseSlowsItDown() {
-		Stage stage = new Stage("gushi1_1");
-		EngineLoop.mouseButton = true;
-		stage.player.frame();
-		stage.player.frame();
-		EngineLoop.mouseButton = false;
-		stage.player.frame();
-		stage.player.frame();
+		List<string> told = Stage.script("guoShi2.cs");
+		Stage stage = new Stage("gushi1_1").run("click 1");
 		TypewriterEffect effect = Stage.part("wenzhi").GetComponent<TypewriterEffect>();
 		Assert.True(effect.isActive);
 		Assert.Equal(20, effect.charsPerSecond);
-		EngineLoop.mouseButton = true;
-		stage.player.frame();
-		Assert.Equal(200, effect.charsPerSecond);
-		UILabel label = Stage.part("wenzhi").GetComponent<UILabel>();
-		int typed = label.text.Length;
-		stage.player.frame();
-		Assert.Equal(typed + 4, label.text.Length);
-		EngineLoop.mouseButton = false;
-		stage.player.frame();
+		double left = (told[1].Length - Stage.part("wenzhi").GetComponent<UILabel>().text.Length) / 20.0;
+		double from = EngineLoop.time;
+		stage.run("click");
 		Assert.Equal(20, effect.charsPerSecond);
-		Assert.Same(effect, Stage.part("wenzhi").GetComponent<TypewriterEffect>());
-		stage.player.settle();
-		Assert.Equal(Stage.script("guoShi2.cs").GetRange(0, 2), stage.lines());
+		Assert.Equal(told.GetRange(0, 2), stage.lines());
+		Assert.InRange(stage.when("wenzhi: " + told[1]) - from, left - 0.45, left - 0.3);
+		Stage held = new Stage("gushi1_1").run("click 1");
+		from = EngineLoop.time;
+		held.run("hold");
+		Assert.InRange(held.when("wenzhi: " + told[1]) - from, 0, left / 5);
 	}
 
 	[Fact]
