@@ -61,11 +61,13 @@ public class Player {
 	public bool command(string line) {
 		string[] words = line.Split(new[] { ' ', '\t' }, System.StringSplitOptions.RemoveEmptyEntries);
 		frames = 0;
-		double seconds;
-		if (words.Length > 1 && words[0] == "click" && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)) {
-			click(seconds);
-		} else if (words.Length == 0 || words[0] == "click") {
-			click();
+		if (words.Length == 0 || words[0] == "click") {
+			double seconds;
+			if (words.Length > 1 && double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)) {
+				click(seconds);
+			} else {
+				click();
+			}
 		} else if (words[0] == "hold") {
 			hold();
 		} else if (words[0] == "quit") {
