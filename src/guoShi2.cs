@@ -143,15 +143,17 @@ public class guoShi2 : MonoBehaviour
 	{
 		// Pressing the mouse speeds up whichever TypewriterEffect is on wenzhi at that moment (200
 		// against the normal 20 chars per second). Releasing restores the normal speed.
-		if (Input.GetMouseButtonDown (0)) {
+		if (Input.GetMouseButtonDown (0) && wenzhi.GetComponent<TypewriterEffect> () != null) {
 			wenzhi.GetComponent<TypewriterEffect> ().charsPerSecond = 200;
 		}
-		if (Input.GetMouseButtonUp (0)) {
+		if (Input.GetMouseButtonUp (0) && wenzhi.GetComponent<TypewriterEffect> () != null) {
 			wenzhi.GetComponent<TypewriterEffect> ().charsPerSecond = 20;
 		}
 		// Uses the held-button test, not the click test. This works only because each case first
 		// sets say back to say1, so a held button cannot run the same case on later frames.
-		if (Input.GetMouseButton (0)) {
+		// It waits until the finished line's effect is gone (Destroy acts at the end of the
+		// frame), so that GetComponent in the cases finds the new one.
+		if (Input.GetMouseButton (0) && wenzhi.GetComponent<TypewriterEffect> () == null) {
 			switch (say) {
 			// Common pattern for each case: reset to idle, swap portraits, add a fresh
 			// TypewriterEffect, set the text, then register the callback for the next step. The

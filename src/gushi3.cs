@@ -109,14 +109,14 @@ public class gushi3 : MonoBehaviour {
         // Pressing the button speeds up the typing on the passage currently being typed, from 20
         // to 200 characters per second. For example, a 150-character passage that would take about
         // 7.5 s takes about 0.75 s while held.
-        if (Input.GetMouseButtonDown(0))
+        if (Input.GetMouseButtonDown(0) && wenzhi.GetComponent<TypewriterEffect>() != null)
         {
             wenzhi.GetComponent<TypewriterEffect>().charsPerSecond = 200;
         }
         // Releasing the button returns to the normal speed of 20 characters per second. A
         // component added by the switch in the same frame as the press keeps its own starting
         // speed until the next press or release.
-        if (Input.GetMouseButtonUp(0))
+        if (Input.GetMouseButtonUp(0) && wenzhi.GetComponent<TypewriterEffect>() != null)
         {
 
             wenzhi.GetComponent<TypewriterEffect>().charsPerSecond = 20;
@@ -124,7 +124,9 @@ public class gushi3 : MonoBehaviour {
         // This checks whether the button is held, not just pressed. A held button therefore also
         // advances as soon as a callback arms the next state, so holding the mouse plays the whole
         // scene through, passage by passage.
-        if (Input.GetMouseButton(0))
+        // It waits until the finished line's effect is gone (Destroy acts at the end of the
+        // frame), so that GetComponent in the cases finds the new one.
+        if (Input.GetMouseButton(0) && wenzhi.GetComponent<TypewriterEffect>() == null)
         {
             // Every case follows the same order. First `say` is put back to `say1`. Then the
             // backgrounds and portraits are switched, a new TypewriterEffect is added, the text is

@@ -117,12 +117,12 @@ public class gushi3f : MonoBehaviour {
 		// This is the press frame. The speed applies only to the effect that exists on wenzhi at
 		// that moment. If a case below adds a new effect later in the same hold, that effect keeps
 		// its own speed until the next press or release.
-		if (Input.GetMouseButtonDown(0))
+		if (Input.GetMouseButtonDown(0) && wenzhi.GetComponent<TypewriterEffect>() != null)
 		{
 			// At 200 characters per second, a 40-character line takes about 0.2 s.
 			wenzhi.GetComponent<TypewriterEffect>().charsPerSecond=200;
 		}
-		if (Input.GetMouseButtonUp(0))
+		if (Input.GetMouseButtonUp(0) && wenzhi.GetComponent<TypewriterEffect>() != null)
 		{
 			// Back to 20 characters per second, so the same 40-character line takes about 2 s.
 			wenzhi.GetComponent<TypewriterEffect>().charsPerSecond=20;
@@ -130,7 +130,9 @@ public class gushi3f : MonoBehaviour {
 		// This checks for a held button, not a new press. If the button is still held when a line
 		// finishes and its callback arms the next state, that next line starts on the following
 		// frame without a new click.
-		if (Input.GetMouseButton(0))
+		// It waits until the finished line's effect is gone (Destroy acts at the end of the
+		// frame), so that GetComponent in the cases finds the new one.
+		if (Input.GetMouseButton(0) && wenzhi.GetComponent<TypewriterEffect>() == null)
 		{
 			// Each case returns say to say1 before anything else. Otherwise the held button would
 			// replay the same line on every frame. The case stays idle until the new effect's

@@ -125,14 +125,14 @@ public class gushi4 : MonoBehaviour {
 	void Update () {
 		// Pressing the mouse speeds up the line that is typing. Releasing it sets the normal 20
 		// characters per second.
-		if( Input.GetMouseButtonDown(0) ){
+		if( Input.GetMouseButtonDown(0) && wenzhi.GetComponent<TypewriterEffect>() != null ){
 			
 			// This affects only the component that exists right now. An effect added later in the
 			// same frame by a case below is not touched by this line.
 			wenzhi.GetComponent<TypewriterEffect>().charsPerSecond=200;
 			
 		}
-		if( Input.GetMouseButtonUp(0) ){
+		if( Input.GetMouseButtonUp(0) && wenzhi.GetComponent<TypewriterEffect>() != null ){
 			
 			wenzhi.GetComponent<TypewriterEffect>().charsPerSecond=20;
 			
@@ -140,7 +140,9 @@ public class gushi4 : MonoBehaviour {
 		// GetMouseButton is true on every frame the button is held, not only when it is first
 		// pressed. If the button is still held when a line finishes, the next line starts on the
 		// next frame without a new click.
-		if(Input.GetMouseButton(0)){
+		// It waits until the finished line's effect is gone (Destroy acts at the end of the
+		// frame), so that GetComponent in the cases finds the new one.
+		if(Input.GetMouseButton(0) && wenzhi.GetComponent<TypewriterEffect>() == null){
 			
 			// Each case resets say to say1 first, so holding the button advances at most one line
 			// per finished line instead of one per frame.

@@ -85,7 +85,9 @@ public class gushi5 : MonoBehaviour {
 		// frame the button is down. Each case first sets `say` back to say1, and that reset keeps
 		// one held press from running several passages before the new passage's callback advances
 		// `say` again.
-		if (Input.GetMouseButton(0))
+		// It waits until the finished line's effect is gone (Destroy acts at the end of the
+		// frame), so that GetComponent in the cases finds the new one.
+		if (Input.GetMouseButton(0) && wenzhi.GetComponent<TypewriterEffect>() == null)
 		{
 			// Each case follows the same order: reset `say`, swap the portraits in `ren` and the
 			// backgrounds in `di`, add a new typing effect, set the text, then register the

@@ -130,7 +130,7 @@ public class gushi6 : MonoBehaviour
         // This affects only the effect that exists when the button goes down. An effect added
         // later in the same hold starts at its own default speed. At 20 characters per second a
         // 100-character line takes 5 s, and at 200 it takes 0.5 s.
-        if (Input.GetMouseButtonDown(0))
+        if (Input.GetMouseButtonDown(0) && wenzhi.GetComponent<TypewriterEffect>() != null)
 
         {
 
@@ -139,14 +139,16 @@ public class gushi6 : MonoBehaviour
         }
         // This puts the speed back to 20 when the button is released, and only on the effect
         // present at that moment.
-        if (Input.GetMouseButtonUp(0))
+        if (Input.GetMouseButtonUp(0) && wenzhi.GetComponent<TypewriterEffect>() != null)
         {
             wenzhi.GetComponent<TypewriterEffect>().charsPerSecond = 20;
         }
         // GetMouseButton is true on every frame the button is held, not just the frame it was
         // pressed. Holding the button therefore shows each next line as soon as the previous one
         // finishes typing, because say is only a waiting state for one frame.
-        if (Input.GetMouseButton(0))
+        // It waits until the finished line's effect is gone (Destroy acts at the end of the
+        // frame), so that GetComponent in the cases finds the new one.
+        if (Input.GetMouseButton(0) && wenzhi.GetComponent<TypewriterEffect>() == null)
         {
             // say1 has no case, so this switch does nothing while a line is still typing. Every
             // case sets say back to say1 first. That way the same held click cannot run the case

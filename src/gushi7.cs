@@ -195,20 +195,22 @@ public class gushi7 : MonoBehaviour {
 	void Update () {
 		// Pressing the button speeds typing up to 200 characters per second, so holding it skips
 		// most of the animation. Releasing it restores the normal rate of 20.
-		if (Input.GetMouseButtonDown(0))
+		if (Input.GetMouseButtonDown(0) && this.wenzhi.GetComponent<TypewriterEffect>() != null)
 		{
-			// This reads the component every frame the button goes down. It needs a
-			// TypewriterEffect to be present on wenzhi at that moment.
+			// This reads the component every frame the button goes down. It acts only when a
+			// TypewriterEffect is present on wenzhi at that moment.
 			this.wenzhi.GetComponent<TypewriterEffect>().charsPerSecond=200;
 		}
-		if(Input.GetMouseButtonUp(0))
+		if(Input.GetMouseButtonUp(0) && this.wenzhi.GetComponent<TypewriterEffect>() != null)
 		{
 			this.wenzhi.GetComponent<TypewriterEffect>().charsPerSecond=20;
 		}
 		// This is GetMouseButton, so it fires on every frame the button is held, not once per
 		// click. The reset to say1 at the top of each case is what stops a held button from
 		// running several lines in a row.
-		if(Input.GetMouseButton(0))
+		// It waits until the finished line's effect is gone (Destroy acts at the end of the
+		// frame), so that GetComponent in the cases finds the new one.
+		if(Input.GetMouseButton(0) && this.wenzhi.GetComponent<TypewriterEffect>() == null)
 		{
 			
 			// Each case follows the same order. First it returns to say1 so it runs only once.

@@ -31,15 +31,17 @@ void Start () {
 		// Holding the button speeds typing to 200 characters per second, and releasing it drops
 		// the speed back to 20. These checks run before the click switch, so they act on whichever
 		// TypewriterEffect is current.
-		if(Input.GetMouseButtonDown(0)){
+		if(Input.GetMouseButtonDown(0) && wenzhi.GetComponent<TypewriterEffect> () != null){
 			wenzhi.GetComponent<TypewriterEffect> ().charsPerSecond=200;
 		}
-		if(Input.GetMouseButtonUp(0)){
+		if(Input.GetMouseButtonUp(0) && wenzhi.GetComponent<TypewriterEffect> () != null){
 			wenzhi.GetComponent<TypewriterEffect> ().charsPerSecond=20;
 		}
 // GetMouseButton is true on every frame the button is held. Each case sets say back to say1 at
 // once, so one hold can still advance only one line.
-if(Input.GetMouseButton(0)){
+// It waits until the finished line's effect is gone (Destroy acts at the end of the
+// frame), so that GetComponent in the cases finds the new one.
+if(Input.GetMouseButton(0) && wenzhi.GetComponent<TypewriterEffect> () == null){
 	switch(say){
 	case playerType2.say2:
 		// Resetting to say1 before starting the next line stops the next frame from starting it

@@ -24,6 +24,7 @@ public class ChapterTests {
 		Assert.True(Stage.shown("di[0]"));
 		Assert.False(Stage.shown("di[1]"));
 		Assert.Equal(told.GetRange(0, 4), stage.lines());
+		Assert.DoesNotContain(stage.entries(), entry => entry.Value.Contains("Exception"));
 	}
 
 	[Fact]
@@ -109,6 +110,7 @@ public class ChapterTests {
 		}
 		Assert.Equal(next, Application.loadedLevelName);
 		Assert.Equal(told, stage.lines());
+		Assert.DoesNotContain(stage.entries(), entry => entry.Value.Contains("Exception"));
 	}
 
 	[Fact]
@@ -121,6 +123,7 @@ public class ChapterTests {
 		Assert.Equal(told, stage.lines());
 		Assert.Equal("全剧终", Stage.part("wenzhi").GetComponent<UILabel>().text);
 		Assert.Equal("gushi8_15", Application.loadedLevelName);
+		Assert.DoesNotContain(stage.entries(), entry => entry.Value.Contains("Exception"));
 	}
 
 	[Theory]
