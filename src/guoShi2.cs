@@ -641,7 +641,8 @@ public class guoShi2 : MonoBehaviour
 				di2[1].SetActive(false);
 				wenzhi.AddComponent<TypewriterEffect> ();
 				// The offer panel appears while this line types. Its callback, bowan53, moves to
-				// say54, which has no case, so only jieshou can advance past the offer.
+				// say54 (or keeps say55 if jieshou came first), and say54 has no case, so only
+				// jieshou can advance past the offer.
 				zhuangbei.SetActive(true);
 				wenzhi.GetComponent<UILabel> ().text = "正在这时，微微接到了一笑奈何的交易请求，交易栏里放着几件装备，都不用细看，光看装备发出的光芒，就知道这些装备起码是仙器级的。这就是传说中傍大款的感觉吗？";
 				EventDelegate my53 = new EventDelegate (this, "bowan53");
@@ -692,8 +693,11 @@ public class guoShi2 : MonoBehaviour
 	/// it returns to the waiting state at say54 instead of advancing.
 	/// </summary>
 	public void juejue(){
-		// Relies on no effect still being on wenzhi; if one is, GetComponent may not return the
-		// one just added.
+		// Does nothing while a line still types, so the effect added here is the only one on
+		// wenzhi and GetComponent returns it.
+		if (wenzhi.GetComponent<TypewriterEffect> () != null) {
+			return;
+		}
 		wenzhi.AddComponent<TypewriterEffect> ();
 		wenzhi.GetComponent<UILabel> ().text = "一笑奈何：聘礼。接受，将来PK要用的。";
 		EventDelegate my53 = new EventDelegate (this, "bowan53");
@@ -1032,11 +1036,13 @@ public class guoShi2 : MonoBehaviour
 	
 	/// <summary>
 	/// Moves to say54, the waiting state, instead of the next spoken line. Both the say53 text and
-	/// juejue end here.
+	/// juejue end here. If jieshou was pressed while the line typed, the story stays at say55.
 	/// </summary>
 	void bowan53 ()
 	{
-		say = PlayerType.say54;
+		if (say != PlayerType.say55) {
+			say = PlayerType.say54;
+		}
 		Destroy (wenzhi.GetComponent<TypewriterEffect> ());
 	}
 

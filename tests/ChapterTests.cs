@@ -85,6 +85,18 @@ public class ChapterTests {
 		Assert.False(Stage.shown("wenzhi"));
 		Assert.True(Stage.shown("fei"));
 		Assert.Equal("gushi1_1", Application.loadedLevelName);
+		// The panel shows while the gift line types: jieshou then still leads on, and juejue waits
+		// for the line to end.
+		Assert.Equal(new[] { told[51], told[52] }, giftLineTyping().run("jieshou", "click").lines().GetRange(51, 2));
+		Assert.Equal(new[] { told[51], told[54], told[52] }, giftLineTyping().run("juejue", "juejue", "jieshou", "click").lines().GetRange(51, 3));
+	}
+
+	static Stage giftLineTyping() {
+		Stage stage = new Stage("gushi1_1").run("hold", "bowan17");
+		while (stage.lines().Count < 51) {
+			stage.run("click");
+		}
+		return stage.run("click 1");
 	}
 
 	[Fact]
