@@ -576,9 +576,10 @@ public class gushi3 : MonoBehaviour {
                 case playerType2.say48:
                     say = playerType2.say1;
                     ren[0].SetActive(false);
-                    // Both portraits are hidden so that the last narration passage shows only the
-                    // new background, `di[8]`.
+                    // Both portraits and the old background, `di[1]`, are hidden so that the last
+                    // narration passage shows only the new background, `di[8]`.
                     ren[1].SetActive(false);
+                    di[1].SetActive(false);
                     di[8].SetActive(true);
                     wenzhi.AddComponent<TypewriterEffect>();
                     wenzhi.GetComponent<UILabel>().text = "啊，发现衣柜没有好看的衣服啊，拉着宿舍妹子们来学校附近的小店去淘件装备啊。他们都觉得惊奇，六级考试前一天的晚上，居然被拉着去买衣服，敷衍说明天去面试了事。";

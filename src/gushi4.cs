@@ -782,7 +782,7 @@ public class gushi4 : MonoBehaviour {
 				say=playerType2.say1;
 
 				ren[3].SetActive(false);
-				ren[5].SetActive(true);
+				ren[2].SetActive(true);
 				
 				wenzhi.AddComponent<TypewriterEffect>();
 				
@@ -801,7 +801,7 @@ public class gushi4 : MonoBehaviour {
 				say=playerType2.say1;
 
 				ren[3].SetActive(true);
-				ren[5].SetActive(false);
+				ren[2].SetActive(false);
 				
 				wenzhi.AddComponent<TypewriterEffect>();
 				

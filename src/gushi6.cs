@@ -458,10 +458,9 @@ public class gushi6 : MonoBehaviour
                     {
                         say = playerType2.say1;
 
-                        // This is a scene change from di[0] to di[2]. di[1], turned on earlier, is
-                        // not turned off here.
+                        // This is a scene change from di[1], turned on at say4, to di[2].
                         di[2].SetActive(true);
-                        di[0].SetActive(false);
+                        di[1].SetActive(false);
                         wenzhi.AddComponent<TypewriterEffect>();
                         wenzhi.GetComponent<UILabel>().text = "半个多小时后，微微到了咖啡店。蝶梦的短信里说自己是黑色长卷发，穿着蓝色小西装……微微在必胜客里张望了一下，在窗边最里面的位子看到了她。";
                         EventDelegate OnType = new EventDelegate(this, "bowan28");
