@@ -93,7 +93,7 @@ public class ChapterTests {
 
 	static Stage giftLineTyping() {
 		Stage stage = new Stage("gushi1_1").run("hold", "bowan17");
-		while (stage.lines().Count < 51) {
+		for (int click = 0; click < 35 && stage.lines().Count < 51; click++) {
 			stage.run("click");
 		}
 		return stage.run("click 1");
