@@ -169,7 +169,7 @@ public class gushi7 : MonoBehaviour {
 	/// <summary>
 	/// Starts at say1, the idle state, because Start is already typing the first line.
 	/// </summary>
-	public playerType2 say=0;
+	public playerType2 say=playerType2.say1;
 	/// <summary>
 	/// Shows the first line. Update will not advance until the effect calls bowan, which sets say2.
 	/// </summary>
