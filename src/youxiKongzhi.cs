@@ -56,7 +56,7 @@ public class youxiKongzhi : MonoBehaviour {
 	/// </summary>
 	IEnumerator shengcheng()
 	{
-		GameObject go = Instantiate (lizhi) as GameObject;
+		GameObject go = Instantiate (lizhi);
 		yield return new WaitForSeconds(2f);
 		Destroy(go);
 	}

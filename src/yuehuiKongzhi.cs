@@ -63,7 +63,7 @@ public class yuehuiKongzhi : MonoBehaviour {
 
 	IEnumerator shengcheng()
 	{
-		GameObject go = Instantiate (lizhi) as GameObject;
+		GameObject go = Instantiate (lizhi);
 		yield return new WaitForSeconds(2f);
 		Destroy(go);
 	}
