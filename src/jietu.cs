@@ -13,22 +13,21 @@ private string destination;
 	
 	}
 	public void jieTu(){
-		StartCoroutine(getTexture2d());
+		StartCoroutine(baocunJietu());
 	}
 /// <summary>
 /// The buttons in btn are hidden during the capture so they do not show up in the screenshot.
 /// </summary>
-IEnumerator getTexture2d(){
+IEnumerator baocunJietu(){
 		gameObject.GetComponent<AudioSource>().Play ();
 	for(int i=0;i<btn.Length;i++){
 	btn[i].SetActive(false);
 	}
 		// Using the frame count in the file name keeps shots taken on different frames from
 		// overwriting each other. Two shots on the same frame would share one name.
-		string hh = Time.frameCount.ToString ();
 				// CaptureScreenshot writes the file at the end of the frame, so the buttons must
 				// stay hidden at least until then. The 0.3 second wait covers that.
-				Application.CaptureScreenshot ("weiwei"+hh+".png");
+				Application.CaptureScreenshot ("weiwei"+Time.frameCount+".png");
 		yield return new WaitForSeconds(0.3f);
 		for(int i=0;i<btn.Length;i++){
 			btn[i].SetActive(true);
